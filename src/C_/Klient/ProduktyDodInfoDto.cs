@@ -1,0 +1,38 @@
+namespace ObiadekKlasyDto.Klient
+{
+	using System;
+
+	/// <summary>
+	/// Dodatkowe dane o produktach oddzielone dla tych co nie s¹ archiwalne
+    /// </summary>
+	public class ProduktyDodInfoDto
+	{
+		/// <summary>Podmiot</summary>
+		public int Podmiot 
+		{ get; set; } = 0;
+
+		/// <summary>ID produktu</summary>
+		public int IdProduktu 
+		{ get; set; } = 0;
+
+		/// <summary>Nie przeliczaæ wartoœci produktu podczas dostawy</summary>
+		public bool PomijacNaDostawach 
+		{ get; set; } = false;
+
+        /// <summary>Data od kiedy produkt obowi¹zuje</summary>
+        public System.DateTime DataOd 
+		{ get; set; } = new System.DateTime(1900, 1, 1);
+
+        /// <summary>Data do kiedy produkt obowi¹zuje</summary>
+        public System.DateTime DataDo 
+		{ get; set; } = new System.DateTime(2200, 12, 31);
+
+        /// <summary>Notacja M.dod.wys</summary>
+		public string Oper 
+		{ get; set; } = "";
+
+		/// <summary>Czas i data operacji</summary>
+		public DateTime DataCzas 
+		{ get; set; } = DateTime.Now;
+	}
+}
