@@ -13,7 +13,7 @@ namespace ObiadekKlasyDto.Administrator
         public DateTime DataKomunikatu { get; set; }
 
         /// <summary>
-        /// Liczba porz¹dkowa
+        /// Liczba porządkowa
         /// </summary>
         public int Lp { get; set; }
 
@@ -23,7 +23,7 @@ namespace ObiadekKlasyDto.Administrator
         public string TypKomunikatu { get; set; }
 
         /// <summary>
-        /// Treœæ komunikatu z adresem URL
+        /// Treść komunikatu z adresem URL
         /// </summary>
         public byte[] Komunikat { get; set; }
 

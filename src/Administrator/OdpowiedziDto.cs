@@ -3,7 +3,7 @@ using System;
 namespace ObiadekKlasyDto.Administrator
 {
     /// <summary>
-    /// Odpowiedzi administratora na wiadomoœci z Q/A
+    /// Odpowiedzi administratora na wiadomości z Q/A
     /// </summary>
     public class OdpowiedziDto
     {

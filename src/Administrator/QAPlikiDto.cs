@@ -3,12 +3,12 @@ using System;
 namespace ObiadekKlasyDto.Administrator
 {
     /// <summary>
-    /// Za³¹czniki do odpowiedzi Q/A
+    /// Załączniki do odpowiedzi Q/A
     /// </summary>
     public class QAPlikiDto
     {
         /// <summary>
-        /// Liczba porz¹dkowa w tabeli
+        /// Liczba porządkowa w tabeli
         /// </summary>
         public int Lp { get; set; }
 

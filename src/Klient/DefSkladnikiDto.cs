@@ -1,27 +1,27 @@
 namespace ObiadekKlasyDto.Klient
 {
     /// <summary>
-    /// Klasa obs³ugi asortymentu z grupy DefSkladniki
+    /// Klasa obsługi asortymentu z grupy DefSkladniki
     /// </summary>
     public class DefSkladnikiDto
     {
         /// <summary>
-        /// Liczba porz¹dkowa w tabeli
+        /// Liczba porządkowa w tabeli
         /// </summary>
         public int Lp { get; set; }
 
         /// <summary>
-        /// Nazwa sk³adníka
+        /// Nazwa składníka
         /// </summary>
         public string Nazwa { get; set; } = "";
 
         /// <summary>
-        /// Jednostka miary sk³adníka
+        /// Jednostka miary składníka
         /// </summary>
         public string Jm { get; set; } = "";
 
         /// <summary>
-        /// Sk³adnik do wyszukiwania asortymentów produktów wg sk³adników
+        /// Składnik do wyszukiwania asortymentów produktów wg składników
         /// </summary>
         public string NazwaSkr { get; set; } = "";
 

@@ -3,7 +3,7 @@ using System;
 namespace ObiadekKlasyDto.Klient
 {
     /// <summary>
-    /// Klasa obs³ugi korekt dostaw towarów (faktur kupna)
+    /// Klasa obsługi korekt dostaw towarów (faktur kupna)
     /// </summary>
     public class DostawyKorektyDto
     {

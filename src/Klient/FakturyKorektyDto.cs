@@ -3,7 +3,7 @@ using System;
 namespace ObiadekKlasyDto.Klient
 {
     /// <summary>
-    /// Klasa obs³ugi korekt faktur kupna
+    /// Klasa obsługi korekt faktur kupna
     /// </summary>
     public class FakturyKorektyDto
     {

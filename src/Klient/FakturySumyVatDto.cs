@@ -3,7 +3,7 @@ using System;
 namespace ObiadekKlasyDto.Klient
 {
     /// <summary>
-    /// Klasa obs³ugi sum wartoœci VAT na fakturach korekty dostaw towarów
+    /// Klasa obsługi sum wartości VAT na fakturach korekty dostaw towarów
     /// </summary>
     public class FakturySumyVatDto
     {
@@ -33,12 +33,12 @@ namespace ObiadekKlasyDto.Klient
         public string VatNazwa { get; set; } = "";
 
         /// <summary>
-        /// Suma wartoœci netto w danej stawce VAT na fakturze
+        /// Suma wartości netto w danej stawce VAT na fakturze
         /// </summary>
         public decimal WartoscNetto { get; set; }
 
         /// <summary>
-        /// Suma wartoœci VAT w danej stawce VAT na fakturze
+        /// Suma wartości VAT w danej stawce VAT na fakturze
         /// </summary>
         public decimal WartoscVat { get; set; }
 

@@ -61,7 +61,7 @@ namespace ObiadekKlasyDto.Klient
 		public DateTime DataCzas 
 		{ get; set; } = DateTime.Now;
 
-        /// <summary>True jeœli faktura zbiorcza</summary>
+        /// <summary>True jeśli faktura zbiorcza</summary>
 		public bool WskFaktZb 
 		{ get; set; } = false;
 	}

@@ -3,11 +3,11 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Opcje posi³ków składaj¹ca siê z grup
+	/// Opcje posiłków składająca się z grup
     /// </summary>
 	public class GrupyPosilkowDto
 	{
-		/// <summary>procent dziennego sp¿ycia po zsumowaniu</summary>
+		/// <summary>procent dziennego spżycia po zsumowaniu</summary>
 		public decimal ProcDziennegoSpoz 
 		{ get; set; } = 0;
 
@@ -27,19 +27,19 @@ namespace ObiadekKlasyDto.Klient
         public string GrupaNorm 
 		{ get; set; } = "";
 
-		/// <summary>Iloœæ dzieci</summary>
+		/// <summary>Ilość dzieci</summary>
 		public int DomyslnaIloscDzieci 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ przyjêcie</summary>
+		/// <summary>Ilość przyjęcie</summary>
 		public int DomyslnaIloscPersonelu 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ przyjêcie</summary>
+		/// <summary>Ilość przyjęcie</summary>
 		public int DomyslnaIloscPozost 
 		{ get; set; } = 0;
 
-		/// <summary>Rozk³ad osób</summary>
+		/// <summary>Rozkład osób</summary>
         public string DomyslnyRozklad 
 		{ get; set; } = "";
 

@@ -1,7 +1,7 @@
 namespace ObiadekKlasyDto.Klient
 {
 	/// <summary>
-	/// Kategorie wartoœci CPV z wyliczonymi wartoœciami
+	/// Kategorie wartości CPV z wyliczonymi wartościami
     /// </summary>
 	public class KategorieCPVWartosciDto
 	{

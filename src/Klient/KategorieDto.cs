@@ -3,7 +3,7 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Kategorie grup posi³ków
+	/// Kategorie grup posiłków
     /// </summary>
 	public class KategorieDto
 	{

@@ -3,23 +3,23 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Normy posi³ków dla grup osób
+	/// Normy posiłków dla grup osób
     /// </summary>
 	public class NormyDto
 	{
-		/// <summary>Bia³ko</summary>
+		/// <summary>Białko</summary>
 		public decimal BialkaR 
 		{ get; set; } = 0;
 
-        /// <summary>Bia³ko zwierz¹ce</summary>
+        /// <summary>Białko zwierzące</summary>
         public decimal BialkaZw 
 		{ get; set; } = 0;
 
-        /// <summary>Bia³ko roslinne</summary>
+        /// <summary>Białko roslinne</summary>
         public decimal BialkaRosl 
 		{ get; set; } = 0;
 
-        /// <summary>t³uszcze</summary>
+        /// <summary>tłuszcze</summary>
         public decimal Tluszcze 
 		{ get; set; } = 0;
 
@@ -27,7 +27,7 @@ namespace ObiadekKlasyDto.Klient
         public decimal Weglowodany 
 		{ get; set; } = 0;
 
-        /// <summary>Wapñ</summary>
+        /// <summary>Wapń</summary>
         public decimal Ca 
 		{ get; set; } = 0;
 
@@ -35,7 +35,7 @@ namespace ObiadekKlasyDto.Klient
         public decimal P 
 		{ get; set; } = 0;
 
-        /// <summary>elazo</summary>
+        /// <summary>Żelazo</summary>
         public decimal Fe 
 		{ get; set; } = 0;
 
@@ -59,15 +59,15 @@ namespace ObiadekKlasyDto.Klient
         public decimal WitC 
 		{ get; set; } = 0;
 
-        /// <summary>S³.sodowa</summary>
+        /// <summary>Sł.sodowa</summary>
         public decimal Sol 
 		{ get; set; } = 0;
 
-        /// <summary>B³onnik</summary>
+        /// <summary>Błonnik</summary>
         public decimal Blonnik 
 		{ get; set; } = 0;
 
-        /// <summary>T³uszcze nasycone</summary>
+        /// <summary>Tłuszcze nasycone</summary>
         public decimal TluszczeNasycone 
 		{ get; set; } = 0;
 

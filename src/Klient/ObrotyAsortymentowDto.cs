@@ -3,7 +3,7 @@ using System;
 namespace ObiadekKlasyDto.Klient
 {
     /// <summary>
-    /// Klasa obs³ugi obrotów wg asortymentów
+    /// Klasa obsługi obrotów wg asortymentów
     /// </summary>
     public class ObrotyAsortymentowDto
     {
@@ -38,27 +38,27 @@ namespace ObiadekKlasyDto.Klient
         public int LiczbaDniDostaw { get; set; }
 
         /// <summary>
-        /// Liczba wydañ produktu
+        /// Liczba wydań produktu
         /// </summary>
         public int LiczbaWydan { get; set; }
 
         /// <summary>
-        /// Liczba dni wydañ produktu
+        /// Liczba dni wydań produktu
         /// </summary>
         public int LiczbaDniWydan { get; set; }
 
         /// <summary>
-        /// Kupiona iloœæ produktu
+        /// Kupiona ilość produktu
         /// </summary>
         public decimal KupionaIlosc { get; set; }
 
         /// <summary>
-        /// Kupiona wartoœæ netto produktu
+        /// Kupiona wartość netto produktu
         /// </summary>
         public decimal KupionaWartoscN { get; set; }
 
         /// <summary>
-        /// Kupiona wartoœæ brutto produktu
+        /// Kupiona wartość brutto produktu
         /// </summary>
         public decimal KupionaWartoscB { get; set; }
 
@@ -88,37 +88,37 @@ namespace ObiadekKlasyDto.Klient
         public decimal WydanaIlosc { get; set; }
 
         /// <summary>
-        /// Suma wydanych produktów o wartoœci netto
+        /// Suma wydanych produktów o wartości netto
         /// </summary>
         public decimal WydanaWartoscN { get; set; }
 
         /// <summary>
-        /// Suma wydanych produktów o wartoœci brutto
+        /// Suma wydanych produktów o wartości brutto
         /// </summary>
         public decimal WydanaWartoscB { get; set; }
 
         /// <summary>
-        /// Stan iloœciowy produktu
+        /// Stan ilościowy produktu
         /// </summary>
         public decimal StanIlosc { get; set; }
 
         /// <summary>
-        /// Stan wartoœciowy (netto) produktu
+        /// Stan wartościowy (netto) produktu
         /// </summary>
         public decimal StanWartoscN { get; set; }
 
         /// <summary>
-        /// Stan wartoœciowy (brutto) produktu
+        /// Stan wartościowy (brutto) produktu
         /// </summary>
         public decimal StanWartoscB { get; set; }
 
         /// <summary>
-        /// Najni¿sza cena produktu (netto)
+        /// Najniższa cena produktu (netto)
         /// </summary>
         public decimal CenaMinN { get; set; }
 
         /// <summary>
-        /// Najwy¿sza cena produktu (netto)
+        /// Najwyższa cena produktu (netto)
         /// </summary>
         public decimal CenaMaxN { get; set; }
 
@@ -128,17 +128,17 @@ namespace ObiadekKlasyDto.Klient
         public decimal OstCenaN { get; set; }
 
         /// <summary>
-        /// Œrednia cena (netto) produktu
+        /// Średnia cena (netto) produktu
         /// </summary>
         public decimal CenaSredniaN { get; set; }
 
         /// <summary>
-        /// Najni¿sza cena produktu (brutto)
+        /// Najniższa cena produktu (brutto)
         /// </summary>
         public decimal CenaMinB { get; set; }
 
         /// <summary>
-        /// Najwy¿sza cena produktu (brutto)
+        /// Najwyższa cena produktu (brutto)
         /// </summary>
         public decimal CenaMaxB { get; set; }
 
@@ -148,7 +148,7 @@ namespace ObiadekKlasyDto.Klient
         public decimal OstCenaB { get; set; }
 
         /// <summary>
-        /// Œrednia cena (brutto) produktu
+        /// Średnia cena (brutto) produktu
         /// </summary>
         public decimal CenaSredniaB { get; set; }
     }

@@ -13,7 +13,7 @@ namespace ObiadekKlasyDto.Klient
         public string Login 
 		{ get; set; }
 
-		/// <summary>Je¿eli pusty pole nie istniej¹ce na serwerze to nowy rekord</summary>
+		/// <summary>Jeżeli pusty pole nie istniejące na serwerze to nowy rekord</summary>
 		public string Haslo 
 		{ get; set; } = "";
 

@@ -15,7 +15,7 @@ namespace ObiadekKlasyDto.Klient
         public string Symbol 
 		{ get; set; } = "";
 
-		/// <summary>Wartoœæ parametru</summary>
+		/// <summary>Wartość parametru</summary>
         public string Wartosc 
 		{ get; set; } = "";
 

@@ -11,7 +11,7 @@ namespace ObiadekKlasyDto.Klient
 		public int Podmiot 
 		{ get; set; } = 0;
 
-		/// <summary>Id w kontekœcie operatora</summary>
+		/// <summary>Id w kontekście operatora</summary>
         public string IdVol 
 		{ get; set; } = "";
 

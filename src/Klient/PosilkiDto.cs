@@ -3,7 +3,7 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Zapotrzebowanie w osobach na posi³ki
+	/// Zapotrzebowanie w osobach na posiłki
     /// </summary>
 	public class PosilkiDto
 	{
@@ -19,23 +19,23 @@ namespace ObiadekKlasyDto.Klient
 		public short Typ 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ dzieci</summary>
+		/// <summary>Ilość dzieci</summary>
 		public short IloscDzieci 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ przyjêcie</summary>
+		/// <summary>Ilość przyjęcie</summary>
 		public short IloscPersonelu 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ przyjêcie</summary>
+		/// <summary>Ilość przyjęcie</summary>
 		public short IloscPozost 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ straconych - auto</summary>
+		/// <summary>Ilość straconych - auto</summary>
 		public short IloscStraconych 
 		{ get; set; } = 0;
 
-		/// <summary>Rozk³ad osób</summary>
+		/// <summary>Rozkład osób</summary>
         public string RozkladOsob 
 		{ get; set; } = "";
 

@@ -3,7 +3,7 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Zapotrzebowanie na posi³ki w kolejnym terminie
+	/// Zapotrzebowanie na posiłki w kolejnym terminie
     /// </summary>
 	public class PosilkiNextDto
 	{
@@ -19,19 +19,19 @@ namespace ObiadekKlasyDto.Klient
 		public short Typ 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ dzieci</summary>
+		/// <summary>Ilość dzieci</summary>
 		public short IloscDzieci 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ przyjêcie</summary>
+		/// <summary>Ilość przyjęcie</summary>
 		public short IloscPersonelu 
 		{ get; set; } = 0;
 
-		/// <summary>Iloœæ przyjêcie</summary>
+		/// <summary>Ilość przyjęcie</summary>
 		public short IloscPozost 
 		{ get; set; } = 0;
 
-		/// <summary>Rozk³ad osób</summary>
+		/// <summary>Rozkład osób</summary>
         public string RozkladOsob 
 		{ get; set; } = "";
 

@@ -3,7 +3,7 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Powi¹zania posi³ków pomiêdzy sob¹. Ogólnie chodzi o to aby posi³ki ze sob¹ siê wiaza³y czyli takie same posi³ki mia³y tyle samo osób
+	/// Powiązania posiłków pomiędzy sobą. Ogólnie chodzi o to aby posiłki ze sobą się wiazały czyli takie same posiłki miały tyle samo osób
 	/// </summary>
 	public class PosilkiPowiazaneDto
 	{
@@ -23,7 +23,7 @@ namespace ObiadekKlasyDto.Klient
 		public short Typ1 
 		{ get; set; }
 
-		/// <summary>Grupa który typ posi³ku</summary>
+		/// <summary>Grupa który typ posiłku</summary>
 		public int IdGrupy1 
 		{ get; set; }
 
@@ -31,7 +31,7 @@ namespace ObiadekKlasyDto.Klient
 		public short Typ2 
 		{ get; set; }
 
-		/// <summary>Grupa który typ posi³ku</summary>
+		/// <summary>Grupa który typ posiłku</summary>
 		public int IdGrupy2 
 		{ get; set; }
 

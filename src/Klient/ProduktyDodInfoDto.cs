@@ -3,7 +3,7 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Dodatkowe dane o produktach oddzielone dla tych co nie s¹ archiwalne
+	/// Dodatkowe dane o produktach oddzielone dla tych co nie są archiwalne
     /// </summary>
 	public class ProduktyDodInfoDto
 	{
@@ -15,15 +15,15 @@ namespace ObiadekKlasyDto.Klient
 		public int IdProduktu 
 		{ get; set; } = 0;
 
-		/// <summary>Nie przeliczaæ wartoœci produktu podczas dostawy</summary>
+		/// <summary>Nie przeliczać wartości produktu podczas dostawy</summary>
 		public bool PomijacNaDostawach 
 		{ get; set; } = false;
 
-        /// <summary>Data od kiedy produkt obowi¹zuje</summary>
+        /// <summary>Data od kiedy produkt obowiązuje</summary>
         public System.DateTime DataOd 
 		{ get; set; } = new System.DateTime(1900, 1, 1);
 
-        /// <summary>Data do kiedy produkt obowi¹zuje</summary>
+        /// <summary>Data do kiedy produkt obowiązuje</summary>
         public System.DateTime DataDo 
 		{ get; set; } = new System.DateTime(2200, 12, 31);
 

@@ -3,7 +3,7 @@ namespace ObiadekKlasyDto.Klient
 	using System;
 
 	/// <summary>
-	/// Produkty spo¿ywcze, dania lub potrawy
+	/// Produkty spożywcze, dania lub potrawy
     /// </summary>
 	public class ProduktyDto
 	{
@@ -27,19 +27,19 @@ namespace ObiadekKlasyDto.Klient
 		public int Kalorie 
 		{ get; set; } = 0;
 
-		/// <summary>Bia³ko</summary>
+		/// <summary>Białko</summary>
 		public decimal BialkaR 
 		{ get; set; } = 0;
 
-        /// <summary>Bia³ko zwierz¹ce</summary>
+        /// <summary>Białko zwierzące</summary>
         public decimal BialkaZw 
 		{ get; set; } = 0;
 
-        /// <summary>Bia³ko roslinne</summary>
+        /// <summary>Białko roslinne</summary>
         public decimal BialkaRosl 
 		{ get; set; } = 0;
 
-        /// <summary>t³uszcze</summary>
+        /// <summary>tłuszcze</summary>
         public decimal Tluszcze 
 		{ get; set; } = 0;
 
@@ -47,7 +47,7 @@ namespace ObiadekKlasyDto.Klient
         public decimal Weglowodany 
 		{ get; set; } = 0;
 
-        /// <summary>Wapñ</summary>
+        /// <summary>Wapń</summary>
         public decimal Ca 
 		{ get; set; } = 0;
 
@@ -55,7 +55,7 @@ namespace ObiadekKlasyDto.Klient
         public decimal P 
 		{ get; set; } = 0;
 
-        /// <summary>elazo</summary>
+        /// <summary>Żelazo</summary>
         public decimal Fe 
 		{ get; set; } = 0;
 
@@ -79,15 +79,15 @@ namespace ObiadekKlasyDto.Klient
         public decimal WitC 
 		{ get; set; } = 0;
 
-        /// <summary>S³.sodowa</summary>
+        /// <summary>Sł.sodowa</summary>
         public decimal Sol 
 		{ get; set; } = 0;
 
-        /// <summary>B³onnik</summary>
+        /// <summary>Błonnik</summary>
         public decimal Blonnik 
 		{ get; set; } = 0;
 
-        /// <summary>T³uszcze nasycone</summary>
+        /// <summary>Tłuszcze nasycone</summary>
         public decimal TluszczeNasycone 
 		{ get; set; } = 0;
 
@@ -107,7 +107,7 @@ namespace ObiadekKlasyDto.Klient
 		public decimal Przelicz 
 		{ get; set; } = 0;
 
-        /// <summary>Potrawa z³o¿ona</summary>
+        /// <summary>Potrawa złożona</summary>
         public bool Zlozony 
 		{ get; set; } = false;
 

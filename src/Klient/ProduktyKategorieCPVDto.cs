@@ -1,7 +1,7 @@
 namespace ObiadekKlasyDto.Klient
 {
 	/// <summary>
-	/// Z³³¿enia potraw i produktów oraz mno¿nik dania potrzebny do obliczenia koszt dania
+	/// Złłżenia potraw i produktów oraz mnożnik dania potrzebny do obliczenia koszt dania
     /// </summary>
 	public class ProduktyKategorieCPVDto
 	{
@@ -25,7 +25,7 @@ namespace ObiadekKlasyDto.Klient
         public string Nazwa 
 		{ get; set; } = "";
 
-        /// <summary>Czy potrawa z³o¿ona</summary>
+        /// <summary>Czy potrawa złożona</summary>
         public bool Zlozony 
 		{ get; set; } = false;
 	}

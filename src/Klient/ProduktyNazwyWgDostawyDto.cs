@@ -3,7 +3,7 @@ using System;
 namespace ObiadekKlasyDto.Klient
 {
     /// <summary>
-    /// Klasa obs³ugi nazw produktów nadawanych przez dostawców
+    /// Klasa obsługi nazw produktów nadawanych przez dostawców
     /// </summary>
     public class ProduktyNazwyWgDostawyDto
     {
@@ -23,12 +23,12 @@ namespace ObiadekKlasyDto.Klient
         public int IdentDostawcy { get; set; }
 
         /// <summary>
-        /// Nazwa produktu nadawana przez dostawcê
+        /// Nazwa produktu nadawana przez dostawcę
         /// </summary>
         public string NazwaWgDostawy { get; set; } = "";
 
         /// <summary>
-        /// Jednostka miary produktu wskazana przez dostawcê
+        /// Jednostka miary produktu wskazana przez dostawcę
         /// </summary>
         public string Jedn { get; set; } = "";
 
