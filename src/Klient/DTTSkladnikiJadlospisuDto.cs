@@ -12,6 +12,6 @@ namespace ObiadekKlasyDto.Klient
         public string Jm { get; set; } = "";
         public decimal Przelicznik { get; set; } = decimal.One;
         public string Oper { get; set; } = "";
-        public System.DateTime DataCzas { get; set; }
+        public DateTime DataCzas { get; set; }
     }
 }

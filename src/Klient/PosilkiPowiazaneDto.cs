@@ -13,10 +13,10 @@ namespace ObiadekKlasyDto.Klient
 
 		/// <summary>Data rozpoczecia</summary>
 		public DateTime DataOd 
-		{ get; set; } = new System.DateTime(2000, 1, 1);
+		{ get; set; } = new DateTime(2000, 1, 1);
 
 		/// <summary>Data zakonczenia</summary>
-		public System.DateTime? DataDo 
+		public DateTime? DataDo 
 		{ get; set; }
 
 		/// <summary>Typ posilku dla zasad</summary>

@@ -20,12 +20,12 @@ namespace ObiadekKlasyDto.Klient
 		{ get; set; } = false;
 
         /// <summary>Data od kiedy produkt obowiązuje</summary>
-        public System.DateTime DataOd 
-		{ get; set; } = new System.DateTime(1900, 1, 1);
+        public DateTime DataOd 
+		{ get; set; } = new DateTime(1900, 1, 1);
 
         /// <summary>Data do kiedy produkt obowiązuje</summary>
-        public System.DateTime DataDo 
-		{ get; set; } = new System.DateTime(2200, 12, 31);
+        public DateTime DataDo 
+		{ get; set; } = new DateTime(2200, 12, 31);
 
         /// <summary>Notacja M.dod.wys</summary>
 		public string Oper 

@@ -11,8 +11,8 @@ namespace ObiadekKlasyDto.Klient
         public decimal WartBrutto { get; set; } = 0;
         public decimal WartNetto { get; set; } = 0;
         public string Opis { get; set; } = "";
-        public Nullable<DateTime> DataOd { get; set; }
-        public Nullable<DateTime> DataDo { get; set; }
+        public DateTime? DataOd { get; set; }
+        public DateTime? DataDo { get; set; }
         public short LiczbaDniZywienia { get; set; } = 0;
         public string Oper { get; set; } = "";
         public DateTime DataCzas { get; set; } = DateTime.Now;

@@ -1,5 +1,3 @@
-using System;
-
 namespace ObiadekKlasyDto.Klient
 {
     public class WykonanieNormyWgKategorii
@@ -7,12 +5,12 @@ namespace ObiadekKlasyDto.Klient
         public int IdKategorii { get; set; } = 0;
         public int NrPrezentacjiKategorii { get; set; } = 0;
         public string NazwaKategorii { get; set; } = "";
-        public decimal WydanoOgolem_kg { get; set; } = Convert.ToDecimal(0);
-        public decimal NormaNaOsobe_g { get; set; } = Convert.ToDecimal(0);
-        public decimal ProcentDoWykonania_Norma { get; set; } =  Convert.ToDecimal(0);
-        public decimal WydanoNaOsobe_g { get; set; } = Convert.ToDecimal(0);
-        public decimal ProcentRealizacjiNormyRzeczywisty { get; set; } =  Convert.ToDecimal(0);
-        public decimal DoWykonaniaWgNormyNaOsobeWPlacowce_g { get; set; } =  Convert.ToDecimal(0);
-        public decimal ProcentZrealizowanyWPlacowce { get; set; } =  Convert.ToDecimal(0);
+        public decimal WydanoOgolem_kg { get; set; } = 0;
+        public decimal NormaNaOsobe_g { get; set; } = 0;
+        public decimal ProcentDoWykonania_Norma { get; set; } = 0;
+        public decimal WydanoNaOsobe_g { get; set; } = 0;
+        public decimal ProcentRealizacjiNormyRzeczywisty { get; set; } = 0;
+        public decimal DoWykonaniaWgNormyNaOsobeWPlacowce_g { get; set; } = 0;
+        public decimal ProcentZrealizowanyWPlacowce { get; set; } = 0;
     }
 }
