@@ -5,8 +5,8 @@ namespace ObiadekKlasyDto.Klasy
     public class DaneDoWydania
     {
         public DateTime dataWydania { get; set; }
-        private decimal iloscWgGramatura_ = 0M;
-        public decimal iloscWgGramatury { get => iloscWgGramatura_; set => iloscWgGramatura_ = value; }
+        private decimal iloscWgGramatury_ = 0M;
+        public decimal iloscWgGramatury { get => iloscWgGramatury_; set => iloscWgGramatury_ = value; }
         private decimal iloscDoWydania_ = 0M;
         public decimal iloscDoWydania { get => iloscDoWydania_; set => iloscDoWydania_ = value; }
         private decimal procentOdpadu_ = 0M;
