@@ -16,19 +16,19 @@ namespace ObiadekKlasyDto.Testy
     public class TestyDto
     {
         [Theory]
-        [InlineData("J1 rejestr instalacji", typeof(Administrator.ObiadekDto), typeof(Adimintrator.ObiadekDto), typeof(ObiadekInfoDto))]
-        [InlineData("J2 komunikaty, odpowiedzi Q/A, wzorce dokumentów", typeof(KomunikatyDto), typeof(OdpowiedziDto), typeof(QAPlikiDto), typeof(WzorceDokDto))]
-        [InlineData("J3 podmiot, operatorzy, parametry, serwis", typeof(PodmiotyDto), typeof(OperatorzyDto), typeof(ParametryDto), typeof(SerwisDto))]
-        [InlineData("J4 produkty, kategorie, CPV, składniki", typeof(ProduktyDto), typeof(ProduktyDodInfoDto), typeof(ProduktyNazwyWgDostawyDto), typeof(KategorieDto),
+        [InlineData("rejestr instalacji", typeof(Administrator.ObiadekDto), typeof(Adimintrator.ObiadekDto), typeof(ObiadekInfoDto))]
+        [InlineData("komunikaty, odpowiedzi Q/A, wzorce dokumentów", typeof(KomunikatyDto), typeof(OdpowiedziDto), typeof(QAPlikiDto), typeof(WzorceDokDto))]
+        [InlineData("podmiot, operatorzy, parametry, serwis", typeof(PodmiotyDto), typeof(OperatorzyDto), typeof(ParametryDto), typeof(SerwisDto))]
+        [InlineData("produkty, kategorie, CPV, składniki", typeof(ProduktyDto), typeof(ProduktyDodInfoDto), typeof(ProduktyNazwyWgDostawyDto), typeof(KategorieDto),
             typeof(PrzydzialKategoriiDto), typeof(ProduktyKategorieCPVDto), typeof(KategorieCPVDto), typeof(DefProdInstZywZywDto), typeof(DefSkladnikiDto))]
-        [InlineData("J5 normy, grupy, posiłki, jadłospisy", typeof(NormyDto), typeof(GrupyNormDto), typeof(GrupyPosilkowDto), typeof(GramaturyDto), typeof(DefPosilkowDto),
+        [InlineData("normy, grupy, posiłki, jadłospisy", typeof(NormyDto), typeof(GrupyNormDto), typeof(GrupyPosilkowDto), typeof(GramaturyDto), typeof(DefPosilkowDto),
             typeof(DefOsobNaPosilkachDto), typeof(PosilkiDto), typeof(PosilkiNextDto), typeof(PosilkiPowiazaneDto), typeof(DTTDaniaDto), typeof(DTTJadlospisyDto),
             typeof(DTTSkladnikiJadlospisuDto))]
-        [InlineData("J6 dostawcy, dostawy, faktury, umowy", typeof(DostawcyDto), typeof(DostawcySumyDto), typeof(DostawyDto), typeof(DostawyNazwaDto), typeof(DostawyDoWydanDto),
+        [InlineData("dostawcy, dostawy, faktury, umowy", typeof(DostawcyDto), typeof(DostawcySumyDto), typeof(DostawyDto), typeof(DostawyNazwaDto), typeof(DostawyDoWydanDto),
             typeof(DostawyKorektyDto), typeof(FakturyDto), typeof(FakturySumyDto), typeof(FakturyZbiorczeDto), typeof(FakturyZbiorczeSumyDto), typeof(FakturyKorektyDto),
             typeof(FakturySumyVatDto), typeof(UmowyRamoweDto), typeof(UmowyCPVWZZDto), typeof(KategorieCPVWartosciDto))]
-        [InlineData("J7 wydania", typeof(WydanieDto), typeof(WydanieNextDto), typeof(WydanieInwentDto), typeof(WydaniePosilkowNaDzien), typeof(DaneDoWydania))]
-        [InlineData("J8 raporty", typeof(StanMagazynu), typeof(StanPoczKonc), typeof(ObrotyAsortymentowDto), typeof(WykonanieNormyWgKategorii), typeof(SkladnikiNormaWykonanie))]
+        [InlineData("wydania", typeof(WydanieDto), typeof(WydanieNextDto), typeof(WydanieInwentDto), typeof(WydaniePosilkowNaDzien), typeof(DaneDoWydania))]
+        [InlineData("raporty", typeof(StanMagazynu), typeof(StanPoczKonc), typeof(ObrotyAsortymentowDto), typeof(WykonanieNormyWgKategorii), typeof(SkladnikiNormaWykonanie))]
         public void RekordPrzechodziPrzezJsonBezZmian(string zadanie, params Type[] klasy)
         {
             foreach (var klasa in klasy)
